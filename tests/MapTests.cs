@@ -36,7 +36,7 @@ namespace MapCreator.Tests
         public void UnknownWordThrowsFormatExceptionNamingIt()
         {
             Assert.Contains("Tree", Assert.Throws<FormatException>(() => Load("Bank Tree")).Message);
-            Assert.Contains("Road", Assert.Throws<FormatException>(() => Load("1 2 Road Bunny")).Message);
+            Assert.Contains("Castle", Assert.Throws<FormatException>(() => Load("1 2 Castle Bunny")).Message);
         }
     }
 }
