@@ -26,9 +26,9 @@ namespace MapCreator.RoadElements
 
             // Items are drawn after the tile so they stack above it; an item throwing here stops
             // the rest.
-            foreach (IElement handcrafts in OnTheRoad)
+            foreach (IElement item in OnTheRoad)
             {
-                handcrafts.Draw(ref paintField, fieldNum);
+                item.Draw(ref paintField, fieldNum);
             }
         }
 
@@ -49,9 +49,9 @@ namespace MapCreator.RoadElements
 
             // A traffic light or stop sign here throws, because their circular overload is not
             // supported.
-            foreach (IElement handcrafts in OnTheRoad)
+            foreach (IElement item in OnTheRoad)
             {
-                handcrafts.Draw(ref paintField, x, y);
+                item.Draw(ref paintField, x, y);
             }
         }
     }

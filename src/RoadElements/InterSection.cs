@@ -23,9 +23,9 @@ namespace MapCreator.RoadElements
             Canvas.SetTop(facie, 0);
             paintField.Children.Add(facie);
 
-            foreach (IElement handcrafts in OnTheRoad)
+            foreach (IElement item in OnTheRoad)
             {
-                handcrafts.Draw(ref paintField, fieldNum);
+                item.Draw(ref paintField, fieldNum);
             }
         }
 
@@ -46,9 +46,9 @@ namespace MapCreator.RoadElements
 
             // Items receive the same x and y as the circle, so each places itself relative to the
             // circle's top-left corner.
-            foreach (IElement handcrafts in OnTheRoad)
+            foreach (IElement item in OnTheRoad)
             {
-                handcrafts.Draw(ref paintField, x, y);
+                item.Draw(ref paintField, x, y);
             }
         }
     }
