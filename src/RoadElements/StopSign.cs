@@ -19,16 +19,16 @@ namespace MapCreator.RoadElements
         /// </summary>
         public void Draw(ref Canvas paintField, int fieldNum)
         {
-            Rectangle lightZone;
-            lightZone = new Rectangle();
-            lightZone.Width = 30;
-            lightZone.Height = 30;
-            lightZone.Fill = new SolidColorBrush(Color.FromArgb(00, 105, 125, 254));
-            lightZone.Stroke = new SolidColorBrush(Color.FromRgb(245, 102, 77));
-            lightZone.StrokeThickness = 3;
-            Canvas.SetLeft(lightZone, fieldNum * 30);
-            Canvas.SetTop(lightZone, 0);
-            paintField.Children.Add(lightZone);
+            Rectangle signZone;
+            signZone = new Rectangle();
+            signZone.Width = 30;
+            signZone.Height = 30;
+            signZone.Fill = new SolidColorBrush(Color.FromArgb(00, 105, 125, 254));
+            signZone.Stroke = new SolidColorBrush(Color.FromRgb(245, 102, 77));
+            signZone.StrokeThickness = 3;
+            Canvas.SetLeft(signZone, fieldNum * 30);
+            Canvas.SetTop(signZone, 0);
+            paintField.Children.Add(signZone);
         }
 
     }
