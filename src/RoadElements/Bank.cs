@@ -13,16 +13,16 @@ namespace MapCreator.RoadElements
         /// </summary>
         public override void Draw(ref Canvas paintField, int fieldNum)
         {
-            Rectangle facie = new Rectangle();
-            facie.Width = 30;
-            facie.Height = 30;
-            facie.Fill = new SolidColorBrush(Color.FromRgb(248, 112, 112));
-            facie.StrokeThickness = 1;
-            facie.Stroke = new SolidColorBrush(Color.FromRgb(248, 112, 112));
+            Rectangle tile = new Rectangle();
+            tile.Width = 30;
+            tile.Height = 30;
+            tile.Fill = new SolidColorBrush(Color.FromRgb(248, 112, 112));
+            tile.StrokeThickness = 1;
+            tile.Stroke = new SolidColorBrush(Color.FromRgb(248, 112, 112));
             
-            Canvas.SetLeft(facie, fieldNum * 30);
-            Canvas.SetTop(facie, 0);
-            paintField.Children.Add(facie);
+            Canvas.SetLeft(tile, fieldNum * 30);
+            Canvas.SetTop(tile, 0);
+            paintField.Children.Add(tile);
 
             // Items are drawn after the tile so they stack above it; an item throwing here stops
             // the rest.
@@ -34,18 +34,18 @@ namespace MapCreator.RoadElements
 
         public override void Draw( ref Canvas paintField, double x, double y)
         {
-            Ellipse facie = new Ellipse();
+            Ellipse circle = new Ellipse();
             // Diameter equals the 30 by 30 square's diagonal, so the circle just covers a square
             // tile.
-            facie.Width = 42.4264;
-            facie.Height = 42.4264;
-            facie.Fill = new SolidColorBrush(Color.FromRgb(248, 112, 112));
-            facie.StrokeThickness = 1;
-            facie.Stroke = new SolidColorBrush(Color.FromRgb(248, 112, 112));
+            circle.Width = 42.4264;
+            circle.Height = 42.4264;
+            circle.Fill = new SolidColorBrush(Color.FromRgb(248, 112, 112));
+            circle.StrokeThickness = 1;
+            circle.Stroke = new SolidColorBrush(Color.FromRgb(248, 112, 112));
 
-            Canvas.SetLeft(facie, x);
-            Canvas.SetTop(facie, y);
-            paintField.Children.Add(facie);
+            Canvas.SetLeft(circle, x);
+            Canvas.SetTop(circle, y);
+            paintField.Children.Add(circle);
 
             // A traffic light or stop sign here throws, because their circular overload is not
             // supported.

@@ -12,16 +12,16 @@ namespace MapCreator.RoadElements
         /// </summary>
         public override void Draw(ref Canvas paintField, int fieldNum)
         {
-            Rectangle facie = new Rectangle();
-            facie.Width = 30;
-            facie.Height = 30;
-            facie.Fill = new SolidColorBrush(Color.FromRgb(255, 250, 165));
-            facie.StrokeThickness = 1;
-            facie.Stroke = new SolidColorBrush(Color.FromRgb(255, 250, 165));
+            Rectangle tile = new Rectangle();
+            tile.Width = 30;
+            tile.Height = 30;
+            tile.Fill = new SolidColorBrush(Color.FromRgb(255, 250, 165));
+            tile.StrokeThickness = 1;
+            tile.Stroke = new SolidColorBrush(Color.FromRgb(255, 250, 165));
 
-            Canvas.SetLeft(facie, fieldNum * 30);
-            Canvas.SetTop(facie, 0);
-            paintField.Children.Add(facie);
+            Canvas.SetLeft(tile, fieldNum * 30);
+            Canvas.SetTop(tile, 0);
+            paintField.Children.Add(tile);
 
             foreach (IElement item in OnTheRoad)
             {
@@ -31,18 +31,18 @@ namespace MapCreator.RoadElements
 
         public override void Draw(ref Canvas paintField, double x, double y)
         {
-            Ellipse facie = new Ellipse();
+            Ellipse circle = new Ellipse();
             // 42.4264 is 30 times the square root of two, the diagonal of a 30 by 30 square, so
             // the circle encloses that square.
-            facie.Width = 42.4264;
-            facie.Height = 42.4264;
-            facie.Fill = new SolidColorBrush(Color.FromRgb(255, 250, 165));
-            facie.StrokeThickness = 1;
-            facie.Stroke = new SolidColorBrush(Color.FromRgb(255, 250, 165));
+            circle.Width = 42.4264;
+            circle.Height = 42.4264;
+            circle.Fill = new SolidColorBrush(Color.FromRgb(255, 250, 165));
+            circle.StrokeThickness = 1;
+            circle.Stroke = new SolidColorBrush(Color.FromRgb(255, 250, 165));
 
-            Canvas.SetLeft(facie, x);
-            Canvas.SetTop(facie, y);
-            paintField.Children.Add(facie);
+            Canvas.SetLeft(circle, x);
+            Canvas.SetTop(circle, y);
+            paintField.Children.Add(circle);
 
             // Items receive the same x and y as the circle, so each places itself relative to the
             // circle's top-left corner.
